@@ -8,7 +8,7 @@ namespace MyTest27.Tests
 	using Xunit;
 
 	/// <summary>
-	/// The jobs of MyTest27, run against the demo application stand-in.
+	/// The test run and the two recordings of MyTest27, run against the demo application stand-in.
 	/// </summary>
 	public class RecordingTests
 	{
